@@ -1,0 +1,37 @@
+// Stand-in for IE's browser control. Mono's WebBrowser has no engine (its Document is null and
+// DomDocument always throws), so this type, compiled into the program, takes the place of
+// System.Windows.Forms.WebBrowser (warning CS0436) and keeps the body's HTML as text.
+using mshtml;
+
+namespace System.Windows.Forms
+{
+    public class WebBrowser : Control
+    {
+        private readonly BrowserDocument document = new BrowserDocument();
+
+        public BrowserDocument Document { get { return document; } }
+
+        public string DocumentText
+        {
+            get { return "<html>" + document.outerHTML + "</html>"; }
+            set { document.innerHTML = value; }
+        }
+    }
+
+    /// <summary>The document and its body, held as the body's inner HTML.</summary>
+    public class BrowserDocument : IHTMLDocument2, IHTMLElement
+    {
+        public object DomDocument { get { return this; } }
+
+        public IHTMLElement body { get { return this; } }
+
+        public string innerHTML { get; set; }
+
+        public string outerHTML { get { return "<body>" + innerHTML + "</body>"; } }
+
+        /// <summary>Editing commands need an engine; with none they change nothing.</summary>
+        public void ExecCommand(string command, bool showUI, object value)
+        {
+        }
+    }
+}
