@@ -475,7 +475,7 @@ namespace FastPut
                 // later rebuilds the full path from currdir.
                 if (txtkeycontent.Text.IndexOf(currdir) == 0)
                 {
-                    keycontent = txtkeycontent.Text.Replace(currdir, "").TrimStart('\\');
+                    keycontent = txtkeycontent.Text.Replace(currdir, "").TrimStart('\\', '/');
                 }
                 else keycontent = txtkeycontent.Text;
             }
