@@ -79,7 +79,7 @@ namespace FastPut.Tests
             }
         }
 
-        protected List<object[]> Sql(string sql)
+        protected List<object[]> Sql(string sql, params object[] values)
         {
             var rows = new List<object[]>();
             using (var connection = new SqliteConnection("Data Source=" + Path.Combine(folder, "fastput.db")))
@@ -88,6 +88,7 @@ namespace FastPut.Tests
                 using (SqliteCommand command = connection.CreateCommand())
                 {
                     command.CommandText = sql;
+                    for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
                     using (SqliteDataReader reader = command.ExecuteReader())
                     {
                         while (reader.Read())
