@@ -13,7 +13,7 @@ namespace System.Windows.Forms
 
         public string DocumentText
         {
-            get { return "<html>" + document.outerHTML + "</html>"; }
+            get { return document.innerHTML; }
             set { document.innerHTML = value; }
         }
     }
