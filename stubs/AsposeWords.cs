@@ -149,26 +149,27 @@ namespace Aspose.Words.Drawing
         }
     }
 
-    public class Shape : Node
+    /// <summary>A picture node; its node type tells which kind it is.</summary>
+    public abstract class Picture : Node
     {
-        public Shape(ImageData imageData)
+        protected Picture(ImageData imageData)
         {
             ImageData = imageData;
         }
 
         public ImageData ImageData { get; private set; }
+    }
+
+    public class Shape : Picture
+    {
+        public Shape(ImageData imageData) : base(imageData) { }
 
         public override NodeType NodeType { get { return NodeType.Shape; } }
     }
 
-    public class DrawingML : Node
+    public class DrawingML : Picture
     {
-        public DrawingML(ImageData imageData)
-        {
-            ImageData = imageData;
-        }
-
-        public ImageData ImageData { get; private set; }
+        public DrawingML(ImageData imageData) : base(imageData) { }
 
         public override NodeType NodeType { get { return NodeType.DrawingML; } }
     }
