@@ -14,6 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Mime;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace FastPut
@@ -178,7 +179,7 @@ namespace FastPut
             if (selectedRowIndex < 0) return;
             // Storing the row's id makes the next save an update instead of an insert.
             keyid = dgv.CurrentRow.Cells["ckeyid"].Value.ToString();
-            keytype = "1";
+            keytype = dgv.CurrentRow.Cells["ckeytype"].Value.ToString();
             string keywd = dgv.CurrentRow.Cells["ckeywd"].Value.ToString();
             string keycontent = dgv.CurrentRow.Cells["ckeycontent"].Value.ToString();
          
@@ -543,8 +544,9 @@ namespace FastPut
             var doc = wbbkeycontent.Document.DomDocument as IHTMLDocument2;
             doc.body.innerHTML = "";
             txtkeycontent.Text = "";
-            // Back to "0" so the next save inserts a new row.
+            // Back to "0" so the next save inserts a new row, and to "1" so that row is a file.
             keyid = "0";
+            keytype = "1";
 
         }
 
@@ -554,9 +556,7 @@ namespace FastPut
             string html = doc.body.outerHTML;
             if (string.IsNullOrEmpty(html)) return;
             var web = new HtmlAgilityPack.HtmlDocument();
-            // Upper-casing the whole markup also upper-cases image paths. Windows paths are
-            // matched case-insensitively, so the files are still found.
-            web.LoadHtml(html.ToUpper().Replace("&NBSP;", ""));
+            web.LoadHtml(Regex.Replace(html, "&nbsp;", "", RegexOptions.IgnoreCase));
             var nodes = web.DocumentNode.SelectSingleNode("//body").ChildNodes;
             StringBuilder sb = new StringBuilder();
             foreach (var p in nodes)
@@ -673,7 +673,7 @@ namespace FastPut
         public void orderGetKeyContent2(string html)
         {
             if (html.Trim() == "") return;
-            html = "<body>" + html.ToUpper().Replace("</P>", "").Replace("</P>", "").Replace("&NBSP;", "") + "</body>";
+            html = "<body>" + Regex.Replace(html, "</p>|&nbsp;", "", RegexOptions.IgnoreCase) + "</body>";
             var web = new HtmlAgilityPack.HtmlDocument();
             web.LoadHtml(html);
             var nodes = web.DocumentNode.SelectSingleNode("//body").ChildNodes;
@@ -681,7 +681,7 @@ namespace FastPut
             {
                 if (p.SelectSingleNode("./img") != null)
                 {
-                    string filepath = p.SelectSingleNode("./img").Attributes["src"].Value.Replace("FILE:///", "");
+                    string filepath = Regex.Replace(p.SelectSingleNode("./img").Attributes["src"].Value, "file:///", "", RegexOptions.IgnoreCase);
                     // An image whose file no longer exists is skipped without any message.
                     if (File.Exists(filepath))
                     {
@@ -705,6 +705,8 @@ namespace FastPut
         /// </summary>
         public void orderGetKeyContent1(string keycontent, string hotkeyno)
         {
+            // A relative path is the program's own, resolved against currdir, not the current folder.
+            if (keycontent.IndexOf(":") != 1) keycontent = Path.Combine(currdir, keycontent);
 
             if (!File.Exists(keycontent))
             {

@@ -1,6 +1,7 @@
 // Stand-in for IE's browser control. Mono's WebBrowser has no engine (its Document is null and
 // DomDocument always throws), so this type, compiled into the program, takes the place of
 // System.Windows.Forms.WebBrowser (warning CS0436) and keeps the body's HTML as text.
+using System.Text.RegularExpressions;
 using mshtml;
 
 namespace System.Windows.Forms
@@ -25,7 +26,14 @@ namespace System.Windows.Forms
 
         public IHTMLElement body { get { return this; } }
 
-        public string innerHTML { get; set; }
+        private string html;
+
+        /// <summary>Like a browser's parser, drops the body tags of markup set here.</summary>
+        public string innerHTML
+        {
+            get { return html; }
+            set { html = value == null ? null : Regex.Replace(value, "</?body[^>]*>", "", RegexOptions.IgnoreCase); }
+        }
 
         public string outerHTML { get { return "<body>" + innerHTML + "</body>"; } }
 

@@ -96,6 +96,9 @@ namespace FastPut.Tests
         {
             File.WriteAllText(Path.Combine(folder, "a.txt"), "one\ntwo\n");
             Snippet("HI", "a.txt");
+            Start();
+            // A file dialog may leave the process in another folder; the path is still the program's.
+            Environment.CurrentDirectory = Path.GetTempPath();
 
             Assert.Equal(new[] { "text:one\r\n", "text:two\r\n" }, Press(120, "hi"));
         }
@@ -144,10 +147,9 @@ namespace FastPut.Tests
         public void Html_PastesTextAsTextAndPicturesAsImages()
         {
             Data("red.png");
-            File.Move(Path.Combine(folder, "red.png"), Path.Combine(folder, "RED.PNG"));
-            Snippet("WEB", "<P>HELLO</P><P><IMG SRC=\"RED.PNG\"></P>", 2);
+            Snippet("WEB", "<p>Hello</p><p><img src=\"red.png\"></p>", 2);
 
-            Assert.Equal(new[] { "text:HELLO", "image:6x4", "text:\r\n" }, Press(120, "web"));
+            Assert.Equal(new[] { "text:Hello", "image:6x4", "text:\r\n" }, Press(120, "web"));
         }
 
         [Fact]

@@ -117,6 +117,27 @@ namespace FastPut.Tests
         }
 
         [Fact]
+        public void Edit_OfAnHtmlSnippet_ShowsItInTheEditorAndKeepsItsCase()
+        {
+            Sql("insert into keyinput (keywd,keycontent,keytype) values ('WEB','<p>Hello</p>',2)");
+            Start();
+
+            DoubleClickRow("WEB");
+            Control editor = Get<Control>("wbbkeycontent");
+            Assert.Equal("<p>Hello</p>", editor.GetType().GetProperty("DocumentText").GetValue(editor));
+            Assert.Equal("", Get<TextBox>("txtkeycontent").Text);
+            Get<TextBox>("txtkeywd").Text = "greet";
+            Click("btnsave");
+            Assert.Equal(new object[] { "GREET", "<p>Hello</p>", 2L }, Sql("select keywd,keycontent,keytype from keyinput").Single());
+
+            // The next snippet, after the save has emptied the form, is a file again.
+            Get<TextBox>("txtkeywd").Text = "hi";
+            Get<TextBox>("txtkeycontent").Text = "a.txt";
+            Click("btnsave");
+            Assert.Equal(new object[] { "a.txt", 1L }, Sql("select keycontent,keytype from keyinput where keywd='HI'").Single());
+        }
+
+        [Fact]
         public void Edit_OfARowDeletedMeanwhile_TellsItFailed()
         {
             Seed();
