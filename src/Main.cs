@@ -173,7 +173,7 @@ namespace FastPut
         private void dgv_DoubleClick(object sender, EventArgs e)
         {
 
-            int selectedRowIndex = dgv.CurrentRow.Index;
+            int selectedRowIndex = dgv.CurrentRow == null ? -1 : dgv.CurrentRow.Index;
 
 
             if (selectedRowIndex < 0) return;
@@ -364,6 +364,7 @@ namespace FastPut
                         // The height is fixed at 60 px and the width keeps the aspect ratio.
                         // 800×600 gives 800*60/600 = 80, and integer division drops any fraction.
                         int width = img.Width * height / img.Height;
+                        img.Dispose();
                         doc.body.innerHTML = doc.body.innerHTML + "<p><IMG src=\"" + filept + "\" width=\"" + width + "\" height=\"" + height + "\"></p>";
 
                     }
@@ -395,6 +396,7 @@ namespace FastPut
                             System.Drawing.Image img = System.Drawing.Image.FromFile(filePath);
                             int height = 60;
                             int width = img.Width * height / img.Height;
+                            img.Dispose();
                             doc.body.innerHTML = doc.body.innerHTML + "<p><IMG src=\"" + filePath + "\" width=\"" + width + "\" height=\"" + height + "\"></p>";
                          
                         }
@@ -601,7 +603,7 @@ namespace FastPut
 
         private void btndel_Click(object sender, EventArgs e)
         {
-            int selectedRowIndex = dgv.CurrentRow.Index;
+            int selectedRowIndex = dgv.CurrentRow == null ? -1 : dgv.CurrentRow.Index;
             if (selectedRowIndex < 0) return;
             string keyid = dgv.CurrentRow.Cells["ckeyid"].Value.ToString();
             string sql = "delete from keyinput where keyid=@keyid";
@@ -685,8 +687,11 @@ namespace FastPut
                     // An image whose file no longer exists is skipped without any message.
                     if (File.Exists(filepath))
                     {
-                        Clipboard.SetImage(Bitmap.FromFile(filepath));
-                        SendKeys.SendWait("^v");
+                        using (Image img = Bitmap.FromFile(filepath))
+                        {
+                            Clipboard.SetImage(img);
+                            SendKeys.SendWait("^v");
+                        }
                         Clipboard.SetText("\r\n");
                         SendKeys.SendWait("^v");
                     }
@@ -800,17 +805,17 @@ namespace FastPut
                     // Encoding.Default is the system ANSI code page, so the text file is read in
                     // that encoding. Each line, empty ones included, is pasted with a line break.
                     // An empty file pastes nothing.
-                    StreamReader sr = new StreamReader(keycontent, Encoding.Default);
-
-                    String str;
-                    while ((str = sr.ReadLine()) != null)
+                    using (StreamReader sr = new StreamReader(keycontent, Encoding.Default))
                     {
+                        String str;
+                        while ((str = sr.ReadLine()) != null)
+                        {
 
-                        Clipboard.SetText(str + "\r\n");
-                        SendKeys.SendWait("^v");
-                        if (txttxtenter.Checked) SendKeys.SendWait("{Enter}");
+                            Clipboard.SetText(str + "\r\n");
+                            SendKeys.SendWait("^v");
+                            if (txttxtenter.Checked) SendKeys.SendWait("{Enter}");
+                        }
                     }
-                    sr.Close();
                 }
                 else
                 {
