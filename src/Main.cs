@@ -208,13 +208,12 @@ namespace FastPut
         {       
             switch (m.Msg)
             {            
-                // 0x0312 is WM_HOTKEY, and WParam carries the id given to RegisterHotKey. 120 is
-                // HOTKEY_ID (send content) and 130 is HOTKEY_ID + 10 (send file), so these
-                // literals must follow any change to HOTKEY_ID.
+                // 0x0312 is WM_HOTKEY, and WParam carries the id given to RegisterHotKey:
+                // HOTKEY_ID (send content) or HOTKEY_ID + 10 (send file).
                 case 0x0312://这个是window消息定义的常量            
 
                     string hotkeyno = m.WParam.ToString();
-                    if (hotkeyno == "120"|| hotkeyno == "130")
+                    if (hotkeyno == HOTKEY_ID.ToString() || hotkeyno == (HOTKEY_ID + 10).ToString())
                     {
                         // The clipboard is emptied first so that if nothing gets copied, GetText
                         // returns an empty keyword rather than whatever was on the clipboard
@@ -705,7 +704,7 @@ namespace FastPut
             }
         }
         /// <summary>
-        /// Sends a file-type snippet. Hotkey 120 pastes the file's contents piece by piece; any
+        /// Sends a file-type snippet. Hotkey HOTKEY_ID pastes the file's contents piece by piece; any
         /// other id pastes the file itself as a file drop.
         /// </summary>
         public void orderGetKeyContent1(string keycontent, string hotkeyno)
@@ -724,7 +723,7 @@ namespace FastPut
             if (filetype == "doc" || filetype == "docx")
             {
                 Document dc = new Document(keycontent);
-                if (hotkeyno == "120")
+                if (hotkeyno == HOTKEY_ID.ToString())
                 {
                     NodeCollection shapes = null;
                     if (filetype == "doc") shapes = dc.GetChildNodes(Aspose.Words.NodeType.Shape, true);
@@ -800,7 +799,7 @@ namespace FastPut
             }
             if (filetype == "txt")
             {
-                if (hotkeyno == "120")
+                if (hotkeyno == HOTKEY_ID.ToString())
                 {
                     // Encoding.Default is the system ANSI code page, so the text file is read in
                     // that encoding. Each line, empty ones included, is pasted with a line break.
