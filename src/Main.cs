@@ -357,7 +357,6 @@ namespace FastPut
 
                     foreach (var filept in ofd.FileNames)
                     {
-                        FileInfo fi = new FileInfo(filept);
                         System.Drawing.Image img = System.Drawing.Image.FromFile(filept);
                         int height = 60;
                         // The height is fixed at 60 px and the width keeps the aspect ratio.
@@ -391,7 +390,6 @@ namespace FastPut
                         string filetype = filePath.Substring(filePath.LastIndexOf(".") + 1).ToLower();
                         if (filetype == "jpg" || filetype == "png")
                         {
-                            FileInfo fi = new FileInfo(filePath);
                             System.Drawing.Image img = System.Drawing.Image.FromFile(filePath);
                             int height = 60;
                             int width = img.Width * height / img.Height;
@@ -631,12 +629,11 @@ namespace FastPut
 
         private void btnconfigsave_Click(object sender, EventArgs e)
         {
-            string strValue = txtcontentkey.Text;
             string sql = "update keyconfig set keyvalue=@keyvalue where keyitem='发送内容'";
 
             using (MProc mproc = new MProc(sql))
             {
-                mproc.Set("keyvalue", strValue);
+                mproc.Set("keyvalue", txtcontentkey.Text);
                 int i = mproc.ExeNonQuery();
 
 
