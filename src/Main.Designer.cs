@@ -20,14 +20,14 @@ namespace FastPut
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pnltop = new System.Windows.Forms.Panel();
             this.btn_min = new System.Windows.Forms.Button();
-            this.btncolse = new System.Windows.Forms.Button();
+            this.btnclose = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.tbc = new Sunny.UI.UITabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.pnlmain2 = new System.Windows.Forms.Panel();
             this.txtkeycontent = new Sunny.UI.UITextBox();
-            this.brnsltfld = new Sunny.UI.UIButton();
+            this.btnsltfld = new Sunny.UI.UIButton();
             this.wbbkeycontent = new System.Windows.Forms.WebBrowser();
             this.pnltop2 = new System.Windows.Forms.Panel();
             this.txtkeywd = new Sunny.UI.UITextBox();
@@ -75,7 +75,7 @@ namespace FastPut
             // 
             this.pnltop.BackColor = System.Drawing.SystemColors.Desktop;
             this.pnltop.Controls.Add(this.btn_min);
-            this.pnltop.Controls.Add(this.btncolse);
+            this.pnltop.Controls.Add(this.btnclose);
             this.pnltop.Controls.Add(this.label1);
             this.pnltop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnltop.Location = new System.Drawing.Point(0, 0);
@@ -102,18 +102,18 @@ namespace FastPut
             this.btn_min.UseVisualStyleBackColor = true;
             this.btn_min.Click += new System.EventHandler(this.btn_min_Click);
             // 
-            // btncolse
+            // btnclose
             // 
-            this.btncolse.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btncolse.FlatAppearance.BorderSize = 0;
-            this.btncolse.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btncolse.Image = ((System.Drawing.Image)(resources.GetObject("btncolse.Image")));
-            this.btncolse.Location = new System.Drawing.Point(337, 6);
-            this.btncolse.Name = "btncolse";
-            this.btncolse.Size = new System.Drawing.Size(20, 20);
-            this.btncolse.TabIndex = 11;
-            this.btncolse.UseVisualStyleBackColor = true;
-            this.btncolse.Click += new System.EventHandler(this.btncolse_Click);
+            this.btnclose.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.btnclose.FlatAppearance.BorderSize = 0;
+            this.btnclose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnclose.Image = ((System.Drawing.Image)(resources.GetObject("btnclose.Image")));
+            this.btnclose.Location = new System.Drawing.Point(337, 6);
+            this.btnclose.Name = "btnclose";
+            this.btnclose.Size = new System.Drawing.Size(20, 20);
+            this.btnclose.TabIndex = 11;
+            this.btnclose.UseVisualStyleBackColor = true;
+            this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
             // 
             // label1
             // 
@@ -184,7 +184,7 @@ namespace FastPut
             // 
             this.pnlmain2.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.pnlmain2.Controls.Add(this.txtkeycontent);
-            this.pnlmain2.Controls.Add(this.brnsltfld);
+            this.pnlmain2.Controls.Add(this.btnsltfld);
             this.pnlmain2.Controls.Add(this.wbbkeycontent);
             this.pnlmain2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlmain2.Location = new System.Drawing.Point(0, 38);
@@ -213,18 +213,18 @@ namespace FastPut
             this.txtkeycontent.Watermark = "内容:选择文件(doc,docx,txt)";
             this.txtkeycontent.WordWarp = false;
             // 
-            // brnsltfld
+            // btnsltfld
             // 
-            this.brnsltfld.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.brnsltfld.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.brnsltfld.Location = new System.Drawing.Point(298, 10);
-            this.brnsltfld.MinimumSize = new System.Drawing.Size(1, 1);
-            this.brnsltfld.Name = "brnsltfld";
-            this.brnsltfld.Size = new System.Drawing.Size(62, 29);
-            this.brnsltfld.TabIndex = 33;
-            this.brnsltfld.Text = "选择";
-            this.brnsltfld.TipsFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.brnsltfld.Click += new System.EventHandler(this.brnsltfld_Click);
+            this.btnsltfld.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnsltfld.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnsltfld.Location = new System.Drawing.Point(298, 10);
+            this.btnsltfld.MinimumSize = new System.Drawing.Size(1, 1);
+            this.btnsltfld.Name = "btnsltfld";
+            this.btnsltfld.Size = new System.Drawing.Size(62, 29);
+            this.btnsltfld.TabIndex = 33;
+            this.btnsltfld.Text = "选择";
+            this.btnsltfld.TipsFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnsltfld.Click += new System.EventHandler(this.btnsltfld_Click);
             // 
             // wbbkeycontent
             // 
@@ -729,7 +729,7 @@ namespace FastPut
 
         private System.Windows.Forms.Panel pnltop;
         private System.Windows.Forms.Button btn_min;
-        private System.Windows.Forms.Button btncolse;
+        private System.Windows.Forms.Button btnclose;
         private System.Windows.Forms.Label label1;
         private Sunny.UI.UITabControl tbc;
         private System.Windows.Forms.TabPage tabPage1;
@@ -747,7 +747,7 @@ namespace FastPut
         private Sunny.UI.UIButton btnaddimgfile;
         private Sunny.UI.UIButton btnfiltercode;
         private Sunny.UI.UITextBox txtkeycontent;
-        private Sunny.UI.UIButton brnsltfld;
+        private Sunny.UI.UIButton btnsltfld;
         private Sunny.UI.UICheckBox txttxtenter;
         private Sunny.UI.UICheckBox txtwordenter;
         private System.Windows.Forms.Label label4;

@@ -96,7 +96,7 @@ namespace FastPut
         {
             TopMost = true;
            
-                loadgdvdata("");
+                loaddgvdata("");
             
                 string sql = "select keyid,keyitem,keyvalue from keyconfig";
                 loadconfig(sql);
@@ -120,7 +120,7 @@ namespace FastPut
         /// 加载数据
         /// </summary>
         /// <param name="sql"></param>
-        private void loadgdvdata(string sql)
+        private void loaddgvdata(string sql)
         {
 
             // An empty string loads every snippet.
@@ -271,7 +271,7 @@ namespace FastPut
             UnregisterHotKey(this.Handle, HOTKEY_ID + 10);
         }
 
-        private void btncolse_Click(object sender, EventArgs e)
+        private void btnclose_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -410,7 +410,7 @@ namespace FastPut
                     string time = DateTime.Now.ToString("yyyyMMddHHmmss");
                     // The img folder under the working directory must already exist, since
                     // Image.Save does not create folders. The name is the time to the second.
-                    string newPNG = Path.Combine(path, "img", time + ".jpg");  // 将文件保存为JPG    
+                    string newJPG = Path.Combine(path, "img", time + ".jpg");  // 将文件保存为JPG    
 
                     ImageCodecInfo imageEncoder = GetEncoder(ImageFormat.Jpeg);
                     System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
@@ -420,12 +420,12 @@ namespace FastPut
 
                     myEncoderParameters.Param[0] = myEncoderParameter;
 
-                    e_bmap.Save(newPNG, imageEncoder, myEncoderParameters);
+                    e_bmap.Save(newJPG, imageEncoder, myEncoderParameters);
 
                   
                     int height = 60;
                     int width = e_bmap.Width * height / e_bmap.Height;
-                    doc.body.innerHTML = doc.body.innerHTML + "<p><IMG src=\"" + newPNG + "\" width=\"" + width + "\" height=\"" + height + "\"></p>";
+                    doc.body.innerHTML = doc.body.innerHTML + "<p><IMG src=\"" + newJPG + "\" width=\"" + width + "\" height=\"" + height + "\"></p>";
                   
                 }
             }
@@ -446,7 +446,7 @@ namespace FastPut
             return null;
         }
 
-        private void brnsltfld_Click(object sender, EventArgs e)
+        private void btnsltfld_Click(object sender, EventArgs e)
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Multiselect = false;
@@ -503,7 +503,7 @@ namespace FastPut
                     {
                         p.ShowSuccessTip("添加成功", 1000, true);
                         btnclear_Click(null, null);
-                        loadgdvdata("");
+                        loaddgvdata("");
                     }
                     else
                     {
@@ -525,7 +525,7 @@ namespace FastPut
                     {
                         p.ShowSuccessTip("修改成功", 1000, true);
                         btnclear_Click(null, null);
-                        loadgdvdata("");
+                        loaddgvdata("");
                     }
                     else
                     {
@@ -613,7 +613,7 @@ namespace FastPut
                     if (mproc.ExeNonQuery() > 0)
                     {
                         p.ShowSuccessTip("删除成功", 1000, true);
-                        loadgdvdata("");
+                        loaddgvdata("");
 
                     }
                     else

@@ -86,7 +86,7 @@ namespace FastPut.Tests
                 name.Text = "a.txt";
                 dialog.AcceptButton.PerformClick();
             });
-            Click("brnsltfld");
+            Click("btnsltfld");
             Assert.Equal(file, Get<TextBox>("txtkeycontent").Text);
             Get<TextBox>("txtkeywd").Text = "hello";
             Click("btnsave");
