@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FastPut.Tests
 {
-    /// <summary>The sending jobs. The test plays Windows and the program in front: a window whose
+    /// <summary>Sending snippets. The test plays Windows and the program in front: a window whose
     /// box holds the keyword on its current line records each paste, and WM_HOTKEY is posted to
     /// the snippet window as user32 posts it when a registered key is pressed.</summary>
     public class SendTests : WindowTest

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace FastPut.Tests
 {
-    /// <summary>The list, find, add, edit, delete and settings jobs, through the window's own
-    /// buttons and dialogs.</summary>
+    /// <summary>Listing, finding, adding, editing and deleting snippets, and the settings, through
+    /// the window's own buttons and dialogs.</summary>
     public class SnippetTests : WindowTest
     {
         private DataGridView Grid { get { return Get<DataGridView>("dgv"); } }
