@@ -701,8 +701,8 @@ namespace FastPut
             }
         }
         /// <summary>
-        /// Sends a file-type snippet. Hotkey HOTKEY_ID pastes the file's contents piece by piece; any
-        /// other id pastes the file itself as a file drop.
+        /// Sends a file-type snippet. Hotkey HOTKEY_ID pastes the file's contents piece by piece;
+        /// any other id pastes the file itself as a file drop.
         /// </summary>
         public void orderGetKeyContent1(string keycontent, string hotkeyno)
         {
